@@ -1,8 +1,6 @@
 using UnityEngine;
 using System;
 
-using System.Security.Cryptography;
-
 
 class Module {
 
